@@ -1,0 +1,3 @@
+public enum HexDirection {
+	NW, W, SW, SE, E, NE
+}
