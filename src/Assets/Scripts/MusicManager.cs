@@ -41,6 +41,6 @@ void Start () {
 	}
 
 public void Play () {
-	
+		musicAudio.Play ();
 	}
 }

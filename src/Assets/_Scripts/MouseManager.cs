@@ -244,7 +244,6 @@ public class MouseManager : MonoBehaviour
 			int x = pph.playHexX;
 			int y = pph.playHexY;
 			baseGridStartHex = GameObject.Find ("Hex_" + x + "_" + y);
-			undoBaseGridStartHexList.Add (baseGridStartHex);
 			mh = baseGridStartHex.GetComponent<MapHex> ();
 			neighborNW = mh.GetNeighbor (HexDirection.NW);
 			neighborW = mh.GetNeighbor (HexDirection.W);
@@ -546,6 +545,7 @@ public class MouseManager : MonoBehaviour
 		undoTargetHexList.Add (undoTargetHex);
 		undoTargetHexPosition = playPieceDestinationHex.transform.position;
 		undoTargetHexPositionList.Add (undoTargetHexPosition);
+		undoBaseGridStartHexList.Add (baseGridStartHex);
 
 		playPieceStartHex.transform.localScale = new Vector3(playPieceStartHex.transform.localScale.x, playPieceStartHex.transform.localScale.y + 5, playPieceStartHex.transform.localScale.z);
 		float progress = 0;
@@ -729,6 +729,7 @@ public class MouseManager : MonoBehaviour
 	IEnumerator DelaySceneLoad ()
 	{
 		yield return new WaitForSeconds (.75f);
+		DataScript.gamesPlayed = DataScript.gamesPlayed + 1;
 
 		am = gameOverPanel.GetComponent<AlertManager> ();
 		am.alertPanelGameOver.SetActive (true);
@@ -768,6 +769,7 @@ public class MouseManager : MonoBehaviour
 		{
 			if (DataScript.data.levelSelected == 1)
 			{
+				DataScript.data.allTutorialsCompleted = true;
 				if (DataScript.data.level2Unlocked == false)
 				{
 					DataScript.data.level2Unlocked = true;
