@@ -43,11 +43,10 @@ public static class Scenes
 		return go.AddComponent<Image>();
 	}
 
-	static AudioSource Sound(string name, bool music = false)
+	static AudioSource Sound(string name)
 	{
 		AudioSource source = Add<AudioSource>(name);
-		source.playOnAwake = music;
-		source.loop = music;
+		source.playOnAwake = false;
 		return source;
 	}
 
@@ -97,7 +96,13 @@ public static class Scenes
 		return pieces;
 	}
 
-	static void Music() => Add<MusicManager>("MusicManager").musicAudio = Sound("Music", true);
+	// The music plays on awake and is kept across scenes with its manager.
+	static void Music()
+	{
+		AudioSource music = Add<AudioSource>("MusicManager");
+		music.loop = true;
+		music.gameObject.AddComponent<MusicManager>().musicAudio = music;
+	}
 
 	static void Tutorial()
 	{
