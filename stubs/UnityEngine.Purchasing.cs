@@ -7,13 +7,13 @@ using System.Linq;
 
 namespace UnityEngine.Purchasing
 {
-	public enum ProductType { Consumable, NonConsumable, Subscription }
+	public enum ProductType { Consumable, NonConsumable }
 
-	public enum InitializationFailureReason { PurchasingUnavailable, NoProductsAvailable, AppNotKnown }
+	public enum InitializationFailureReason { PurchasingUnavailable }
 
-	public enum PurchaseFailureReason { PurchasingUnavailable, ExistingPurchasePending, ProductUnavailable, SignatureInvalid, UserCancelled, PaymentDeclined, DuplicateTransaction, Unknown }
+	public enum PurchaseFailureReason { PaymentDeclined }
 
-	public enum PurchaseProcessingResult { Complete, Pending }
+	public enum PurchaseProcessingResult { Complete }
 
 	public interface IStoreListener
 	{
@@ -51,21 +51,18 @@ namespace UnityEngine.Purchasing
 	public class ProductDefinition
 	{
 		public string id { get; }
-		public ProductType type { get; }
 
-		public ProductDefinition(string id, ProductType type) { this.id = id; this.type = type; }
+		public ProductDefinition(string id) { this.id = id; }
 	}
 
 	public class ProductMetadata
 	{
 		public string localizedPriceString { get; }
-		public string localizedTitle { get; }
 		public string localizedDescription { get; }
 
-		public ProductMetadata(string priceString, string title, string description)
+		public ProductMetadata(string priceString, string description)
 		{
 			localizedPriceString = priceString;
-			localizedTitle = title;
 			localizedDescription = description;
 		}
 	}
@@ -79,7 +76,7 @@ namespace UnityEngine.Purchasing
 		internal Product(ProductDefinition definition)
 		{
 			this.definition = definition;
-			metadata = new ProductMetadata("", definition.id, definition.id);
+			metadata = new ProductMetadata("", definition.id);
 		}
 	}
 
@@ -107,7 +104,7 @@ namespace UnityEngine.Purchasing
 
 		public ConfigurationBuilder AddProduct(string id, ProductType type)
 		{
-			definitions.Add(new ProductDefinition(id, type));
+			definitions.Add(new ProductDefinition(id));
 			return this;
 		}
 	}

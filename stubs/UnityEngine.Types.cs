@@ -27,8 +27,6 @@ namespace UnityEngine
 			t = Math.Clamp(t, 0f, 1f);
 			return a + (b - a) * t;
 		}
-
-		public override string ToString() => $"({x:0.##}, {y:0.##}, {z:0.##})";
 	}
 
 	public struct Quaternion
@@ -61,7 +59,6 @@ namespace UnityEngine
 	public static class Time
 	{
 		public static float deltaTime { get; internal set; }
-		public static float time => (float)Engine.clock;
 	}
 
 	public static class Input
@@ -74,10 +71,10 @@ namespace UnityEngine
 		public static bool GetMouseButtonUp(int button) => button == 0 && up;
 	}
 
-	// A top-down camera: a screen pixel is 1/pixelsPerUnit of a world unit, measured from the camera's x and z.
+	// A top-down camera: a screen pixel is a hundredth of a world unit, measured from the camera's x and z.
 	public class Camera : Component
 	{
-		public float pixelsPerUnit = 100;
+		const float pixelsPerUnit = 100;
 
 		public static Camera main => Object.FindObjectOfType<Camera>();
 
@@ -127,7 +124,6 @@ namespace UnityEngine
 
 		public void EnableKeyword(string keyword) => keywords.Add(keyword);
 		public void DisableKeyword(string keyword) => keywords.Remove(keyword);
-		public bool IsKeywordEnabled(string keyword) => keywords.Contains(keyword);
 		public void SetColor(string name, Color value) => colors[name] = value;
 	}
 
@@ -149,7 +145,6 @@ namespace UnityEngine
 		float alpha = 1;
 
 		public void SetAlpha(float value) => alpha = value;
-		public float GetAlpha() => alpha;
 	}
 
 	public class AudioSource : Component
@@ -179,7 +174,7 @@ namespace UnityEngine
 		public static float volume = 1;
 	}
 
-	public enum RuntimePlatform { LinuxPlayer, OSXPlayer, IPhonePlayer, Android }
+	public enum RuntimePlatform { LinuxPlayer, OSXPlayer, IPhonePlayer }
 
 	public static class Application
 	{

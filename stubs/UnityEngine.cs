@@ -130,8 +130,6 @@ namespace UnityEngine
 
 		public Vector3 lossyScale => parent == null ? localScale : Vector3.Scale(parent.lossyScale, localScale);
 
-		public int childCount => children.Count;
-
 		public Transform GetChild(int index) => children[index];
 
 		public void SetParent(Transform newParent)
@@ -194,7 +192,7 @@ namespace UnityEngine
 		static string pendingScene;
 		static bool building;
 		static int frame;
-		internal static double clock;
+		static double clock;
 
 		public static string sceneName { get; private set; }
 
