@@ -34,16 +34,8 @@ namespace UnityEngine
 			return (T)copies[original];
 		}
 
-		public static void Destroy(Object obj)
-		{
-			if (obj is GameObject go)
-				Engine.DestroyHierarchy(go);
-			else if (obj is Component c)
-			{
-				c.destroyed = true;
-				c.gameObject.components.Remove(c);
-			}
-		}
+		// The scripts destroy only whole objects.
+		public static void Destroy(Object obj) => Engine.DestroyHierarchy((GameObject)obj);
 
 		public static void DontDestroyOnLoad(Object target)
 		{
