@@ -68,7 +68,7 @@ public static class Commands
 	static Vector3 OnScreen(int x, int y)
 	{
 		Map map = Object.FindObjectOfType<Map>();
-		if (x < 0 || y < 0 || x >= map.width || y >= map.heigth)
+		if (map == null || x < 0 || y < 0 || x >= map.width || y >= map.heigth)
 			throw new ArgumentException($"no hex {x},{y} on this board");
 		return Camera.main.WorldToScreenPoint(map.cells[x * map.heigth + y].transform.position);
 	}

@@ -8,7 +8,15 @@ Application.persistentDataPath = Environment.GetEnvironmentVariable("MELDING_DAT
 	?? Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "TheMelding");
 Directory.CreateDirectory(Application.persistentDataPath);
 Scenes.Register();
-Console.Write(Commands.Start(args.Length > 0 ? args[0] : "TutorialScene"));
+try
+{
+	Console.Write(Commands.Start(args.Length > 0 ? args[0] : "TutorialScene"));
+}
+catch (ArgumentException e)
+{
+	Console.Error.WriteLine(e.Message);
+	Environment.Exit(1);
+}
 for (string line = Console.ReadLine(); line != null && line.Trim() != "quit"; line = Console.ReadLine())
 {
 	if (line.Trim().Length > 0)

@@ -202,7 +202,7 @@ namespace UnityEngine
 		public static void LoadScene(string name)
 		{
 			if (!builders.TryGetValue(name, out Action build))
-				throw new ArgumentException("No scene named " + name);
+				throw new ArgumentException("No scene named " + name + "; the scenes are " + string.Join(", ", builders.Keys));
 			foreach (GameObject go in objects.Where(o => !o.keptOnLoad && o.transform.parent == null).ToList())
 				DestroyHierarchy(go);
 			int first = objects.Count;

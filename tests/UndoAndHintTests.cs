@@ -39,14 +39,15 @@ public class UndoAndHintTests
 	[Fact]
 	public void AHintShowsTheHintHexNowAndInLaterRuns()
 	{
-		Player.Level(1, d => d.hints = 1);
+		Player.Level(1, d => d.hints = 2);
 		string screen = Player.Run("click UIManager HintOperation");
 		Assert.Contains("y=2:  1,2=2  2,2=3?5", screen);
-		Assert.Contains("HintText: 0", screen);
+		Assert.Contains("HintText: 1", screen);
 		Assert.Equal(screen, Player.Run("click UIManager HintOperation"));
 
 		Player.Restart();
 		Assert.Contains("y=2:  1,2=2  2,2=3?5", Commands.Start("Game"));
+		Assert.Contains("HintText: 1", Player.Run("click UIManager HintOperation"));
 	}
 
 	[Fact]

@@ -12,6 +12,7 @@ public class UIManager : MonoBehaviour {
 
 	// Shows the hint value that PlayPieces put, hidden, on the hint hex's hint text.
 	public void ShowHintHexes () {
+		mouseManager.allowHint = false;
 		foreach (PlayPieceHex pph in FindObjectsOfType<PlayPieceHex> ()) {
 			if (pph.isHintHex) {
 				pph.transform.GetChild (0).GetChild (0).GetChild (0).gameObject.SetActive (true);
