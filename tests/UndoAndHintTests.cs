@@ -13,6 +13,10 @@ public class UndoAndHintTests
 
 		Player.Restart();
 		Assert.Contains("UndoText: 0", Commands.Start("Game"));
+
+		Player.Level(10, d => d.undos = 2);
+		screen = Player.Run("swipe 1 0 1 1", "swipe 0 1 1 1", "swipe 2 0 2 1", "click MouseManager UndoOperation", "click MouseManager UndoOperation");
+		Assert.Contains("y=1:  0,1=10  1,1=*15  2,1=10", screen);
 	}
 
 	[Fact]

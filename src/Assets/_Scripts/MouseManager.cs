@@ -707,13 +707,13 @@ public class MouseManager : MonoBehaviour
 				mh = undoBaseGridStartHex.GetComponent<MapHex> ();
 				mh.isEmpty = false;
 
-				undoSourceHexList.Remove (undoSourceHexList [undoSourceHexList.Count - 1]);
-				undoSourceHexPositionList.Remove (undoSourceHexPositionList [undoSourceHexPositionList.Count - 1]);
-				undoSourceHexValueList.Remove (undoSourceHexValueList [undoSourceHexValueList.Count - 1]);
-				undoTargetHexList.Remove (undoTargetHexList [undoTargetHexList.Count - 1]);
-				undoTargetHexPositionList.Remove (undoTargetHexPositionList [undoTargetHexPositionList.Count - 1]);
-				undoTargetHexValueList.Remove (undoTargetHexValueList [undoTargetHexValueList.Count - 1]);
-				undoBaseGridStartHexList.Remove (undoBaseGridStartHexList [undoBaseGridStartHexList.Count - 1]);
+				undoSourceHexList.RemoveAt (undoSourceHexList.Count - 1);
+				undoSourceHexPositionList.RemoveAt (undoSourceHexPositionList.Count - 1);
+				undoSourceHexValueList.RemoveAt (undoSourceHexValueList.Count - 1);
+				undoTargetHexList.RemoveAt (undoTargetHexList.Count - 1);
+				undoTargetHexPositionList.RemoveAt (undoTargetHexPositionList.Count - 1);
+				undoTargetHexValueList.RemoveAt (undoTargetHexValueList.Count - 1);
+				undoBaseGridStartHexList.RemoveAt (undoBaseGridStartHexList.Count - 1);
 
 				numberOfUndos = numberOfUndos - 1;
 
