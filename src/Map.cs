@@ -94,7 +94,7 @@ public class Map : MonoBehaviour {
 		if (y % 2 == 1) {  
 			xPos += (xOffset / 2f);  
 		}  
-		cell = cells[i] = (GameObject)Instantiate (mapHexPrefab, new Vector3 (xPos, 0f, y * zOffset), Quaternion.identity);
+		cell = cells[i] = Instantiate (mapHexPrefab, new Vector3 (xPos, 0f, y * zOffset), Quaternion.identity);
 
 		if (!DataScript.data.tutorialCompleted && !DataScript.data.tutorialLevel1Completed) {
 			//active and 2 wide and 1 heigth
