@@ -135,8 +135,8 @@ public class TutorialMouseManager : MonoBehaviour
             {
                 baseHexSelected = false;
 
-                GameObject textChild = ourHitObject.transform.GetChild(0).gameObject;
-                emissionMaterial = textChild.GetComponent<Renderer>().material; 
+                GameObject playPieceEmission = ourHitObject.transform.GetChild(0).gameObject;
+                emissionMaterial = playPieceEmission.GetComponent<Renderer>().material; 
                 emissionMaterial.EnableKeyword("_EMISSION");
                 emissionSet = true;
                 emissionMaterial.SetColor("_EmissionColor", Color.white);
