@@ -19,6 +19,7 @@ public class TutorialTests
 		Player.Restart();
 		Assert.Contains("up: SubtractText", Commands.Start("TutorialScene"));
 		Assert.Contains("y=0:  0,0=1  1,0=.", Player.Run("swipe 1 0 0 0"));
+		Assert.Contains("y=0:  0,0=1  1,0=.", Player.Run("swipe 0 0 0 0"));
 
 		screen = Player.Run("wait 3");
 		Assert.Contains("== TutorialScene2 ==", screen);

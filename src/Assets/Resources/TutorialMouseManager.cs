@@ -53,6 +53,7 @@ public class TutorialMouseManager : MonoBehaviour
     bool baseHexSelected;
     bool validStart;
     bool tapDownActivated;
+    bool sceneLoadStarted;
     public bool startSwipe;
 
     int startHexValue;
@@ -294,7 +295,7 @@ public class TutorialMouseManager : MonoBehaviour
                             }
                         }
                     }
-                    if (numberOfNeighbors == 0)
+                    if (numberOfNeighbors == 0 && sceneLoadStarted == false)
                     {
                         if (DataScript.data.tutorialLevel1Completed == true && DataScript.data.tutorialLevel2Completed == false)
                         {
@@ -302,6 +303,7 @@ public class TutorialMouseManager : MonoBehaviour
                             saveLoad = mainCamera.GetComponent<SaveLoad>();
                             saveLoad.Save();
                         }
+                        sceneLoadStarted = true;
                         StartCoroutine(DelaySceneLoad());
                     }
                     else
