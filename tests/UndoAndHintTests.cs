@@ -52,6 +52,9 @@ public class UndoAndHintTests
 		Player.Restart();
 		Assert.Contains("y=2:  1,2=2  2,2=3?5", Commands.Start("Game"));
 		Assert.Contains("HintText: 1", Player.Run("click UIManager HintOperation"));
+
+		Player.Level(62, d => d.hints = 1);
+		Assert.Contains("y=2:  0,2=9  1,2=*2  2,2=2?6", Player.Run("click UIManager HintOperation"));
 	}
 
 	[Fact]

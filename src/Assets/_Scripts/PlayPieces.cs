@@ -1119,7 +1119,7 @@ public class PlayPieces : MonoBehaviour
             CreatePlayPieceHex(playPieceHexPrefab, 1, 1, false, 1, 0, false);
             CreatePlayPieceHex(playPieceHexPrefab, 1, 4, false, 3, 0, false);
             CreatePlayPieceHex(playPieceHexPrefab, 1, 5, false, 2, 0, false);
-            CreatePlayPieceHex(playPieceHexPrefab, 2, 2, false, 2, 6, false);
+            CreatePlayPieceHex(playPieceHexPrefab, 2, 2, false, 2, 6, true);
 
             if (DataScript.data.level62HintActivated)
             {
