@@ -45,7 +45,7 @@ public static class Commands
 					return Usage + "\n";
 			}
 		}
-		catch (Exception e) when (e is FormatException || e is IndexOutOfRangeException || e is ArgumentException)
+		catch (Exception e) when (e is FormatException || e is OverflowException || e is IndexOutOfRangeException || e is ArgumentException)
 		{
 			return e.Message + "\n" + Usage + "\n";
 		}

@@ -45,6 +45,7 @@ public class LevelTests
 			Assert.Contains("up: InvalidMoveImage", screen);
 			Assert.DoesNotContain("GameOverPanel", Player.Run("wait 1"));
 		}
+		Assert.Contains(Commands.Usage, Player.Run("swipe 99999999999 0 0 0"));
 	}
 
 	static string Board(string screen) => string.Concat(screen.Split('\n').Where(l => l.StartsWith("  y=")));
